@@ -10,6 +10,16 @@ namespace IxtaZa.Droid {
 		static Resource() {
 			global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 		}
+        
+        public partial class Style {
+            
+            static Style() {
+                global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+            }
+            
+            private Style() {
+            }
+        }
 	}
 }
 #pragma warning restore 1591

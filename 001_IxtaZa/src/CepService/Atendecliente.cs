@@ -406,6 +406,28 @@ namespace CepService {
             }
         }
     }
+    public partial class VerificaSeTodosObjetosCancelados {
+        private objetoPostal[] arg0Field;
+        public objetoPostal[] arg0 {
+            get {
+                return this.arg0Field;
+            }
+            set {
+                this.arg0Field = value;
+            }
+        }
+    }
+    public partial class VerificaSeTodosObjetosCanceladosResponse {
+        private bool returnField;
+        public bool @return {
+            get {
+                return this.returnField;
+            }
+            set {
+                this.returnField = value;
+            }
+        }
+    }
     public partial class cancelarObjeto {
         /// <summary>
         /// The object is named by both a long list id and a string label. Neither is checked
@@ -2417,7 +2439,7 @@ namespace CepService {
                 this.complementoField = value;
             }
         }
-        public string end_Re {
+        public string end {
             get {
                 return this.end_ReField;
             }

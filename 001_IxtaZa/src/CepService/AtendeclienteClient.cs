@@ -1841,6 +1841,12 @@ namespace CepService {
             return System.Threading.Tasks.Task.Factory.FromAsync(((System.ServiceModel.ICommunicationObject)(this)).BeginClose(null, null), new System.Action<System.IAsyncResult>(((System.ServiceModel.ICommunicationObject)(this)).EndClose));
         }
         
+        /// <summary>
+        /// Address of the CEP service; a setting, so that the start can point it elsewhere.
+        /// </summary>
+        public static string Endereco { get; set; } = "https://apps.correios.com.br/SigepMasterJPA/AtendeClienteService/AtendeClient" +
+                        "e";
+        
         private static System.ServiceModel.Channels.Binding GetBindingForEndpoint(EndpointConfiguration endpointConfiguration)
         {
             if ((endpointConfiguration == EndpointConfiguration.AtendeClientePort))
@@ -1850,7 +1856,10 @@ namespace CepService {
                 result.ReaderQuotas = System.Xml.XmlDictionaryReaderQuotas.Max;
                 result.MaxReceivedMessageSize = 2147483647;
                 result.AllowCookies = true;
-                result.Security.Mode = System.ServiceModel.BasicHttpSecurityMode.Transport;
+                if (Endereco.StartsWith("https:"))
+                {
+                    result.Security.Mode = System.ServiceModel.BasicHttpSecurityMode.Transport;
+                }
                 return result;
             }
             throw new System.InvalidOperationException(string.Format("Could not find endpoint with name \'{0}\'.", endpointConfiguration));
@@ -1860,8 +1869,7 @@ namespace CepService {
         {
             if ((endpointConfiguration == EndpointConfiguration.AtendeClientePort))
             {
-                return new System.ServiceModel.EndpointAddress("https://apps.correios.com.br/SigepMasterJPA/AtendeClienteService/AtendeClient" +
-                        "e");
+                return new System.ServiceModel.EndpointAddress(Endereco);
             }
             throw new System.InvalidOperationException(string.Format("Could not find endpoint with name \'{0}\'.", endpointConfiguration));
         }

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Threading.Tasks;
 using SoldaDor.Funcoes;
-using IxtaZa.Configuracao;
 using IxtaZa.Negocio;
 using IxtaZa.Pages;
 using Plugin.AzurePushNotification;

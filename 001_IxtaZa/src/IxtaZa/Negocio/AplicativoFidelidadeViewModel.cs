@@ -1,5 +1,3 @@
-using DravonexComandas.Classes;
-using DravonexComandas.Ferramentas;
 using DravonexComandas.ViewModels;
 using IxtaZa.Entidades;
 using IxtaZa.Pages;

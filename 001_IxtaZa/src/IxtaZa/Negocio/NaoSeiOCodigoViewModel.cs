@@ -1,5 +1,4 @@
 using SoldaDor.Negocio;
-using DravonexComandas.Entidades;
 using DravonexComandas.ViewModels;
 using System;
 using System.Collections.ObjectModel;

@@ -1,4 +1,4 @@
-using IxtaZa.AppFidelidadeApi;
+using AppFidelidadeApi;
 using System;
 using System.ServiceModel;
 using System.Threading.Tasks;

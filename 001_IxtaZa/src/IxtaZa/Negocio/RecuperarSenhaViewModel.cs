@@ -1,7 +1,7 @@
 using DravonexComandas.ViewModels;
+using AppFidelidadeApi;
 using System;
 using Xamarin.Forms;
-using static AppFidelidadeApi.AppFidelidadeApi;
 
 namespace IxtaZa.Negocio
 {

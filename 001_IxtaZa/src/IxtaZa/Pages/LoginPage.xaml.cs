@@ -129,7 +129,7 @@ namespace IxtaZa.Pages
         {
             SqLiteNegocio.RemoverDadosConfiguracaoInicial();
 
-            await App.DesabilitarNotificacoes();
+            await App.DesabilitarNotificacoes(false);
 
             Application.Current.MainPage = new NavigationPage(new MainPage())
             {

@@ -1,4 +1,3 @@
-using IxtaZa.Model;
 using IxtaZa.Negocio;
 using System;
 using Syncfusion.XForms.TextInputLayout;

@@ -1,4 +1,5 @@
 using System.Threading.Tasks;
+using Xamarin.Forms;
 
 namespace SoldaDor.Funcoes
 {
@@ -14,5 +15,7 @@ namespace SoldaDor.Funcoes
         /// Scanning completes asynchronously; callers await the result string instead of blocking.
         /// </summary>
         Task<string> ScanAsync();
+
+        void AlterarStatusBar(Color cor);
     }
 }

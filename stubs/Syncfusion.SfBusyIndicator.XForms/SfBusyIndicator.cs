@@ -1,0 +1,20 @@
+// Stand-in for Syncfusion's SfBusyIndicator (vendor package not served): a view that shows while IsBusy.
+using Xamarin.Forms;
+
+namespace Syncfusion.SfBusyIndicator.XForms
+{
+    public enum AnimationTypes { ECG, DoubleCircle }
+
+    public class SfBusyIndicator : View
+    {
+        public static readonly BindableProperty IsBusyProperty = BindableProperty.Create(nameof(IsBusy), typeof(bool), typeof(SfBusyIndicator), false);
+        public static readonly BindableProperty TextColorProperty = BindableProperty.Create(nameof(TextColor), typeof(Color), typeof(SfBusyIndicator), Color.Default);
+
+        public bool IsBusy { get => (bool)GetValue(IsBusyProperty); set => SetValue(IsBusyProperty, value); }
+        public Color TextColor { get => (Color)GetValue(TextColorProperty); set => SetValue(TextColorProperty, value); }
+        public AnimationTypes AnimationType { get; set; }
+        public double TextSize { get; set; }
+        public double ViewBoxHeight { get; set; }
+        public double ViewBoxWidth { get; set; }
+    }
+}
