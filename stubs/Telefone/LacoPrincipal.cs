@@ -36,15 +36,22 @@ namespace TelefoneConsole
 
         public override void Post(SendOrPostCallback d, object state)
         {
+            // Work posted after the loop has ended is dropped, as on a closed app.
+            Enfileirar(d, state);
+        }
+
+        bool Enfileirar(SendOrPostCallback d, object state)
+        {
             Interlocked.Increment(ref _pendentes);
             try
             {
                 _fila.Add((d, state));
+                return true;
             }
             catch (InvalidOperationException)
             {
-                // The loop has ended: work posted after that is dropped, as on a closed app.
                 Interlocked.Decrement(ref _pendentes);
+                return false;
             }
         }
 
@@ -73,7 +80,7 @@ namespace TelefoneConsole
             Exception erro = null;
             using (var feito = new ManualResetEventSlim(false))
             {
-                Post(_ =>
+                bool aceito = Enfileirar(_ =>
                 {
                     try
                     {
@@ -88,6 +95,10 @@ namespace TelefoneConsole
                         feito.Set();
                     }
                 }, null);
+                if (!aceito)
+                {
+                    throw new ObjectDisposedException(nameof(LacoPrincipal), "O telefone já foi desligado.");
+                }
                 feito.Wait();
             }
             if (erro != null)

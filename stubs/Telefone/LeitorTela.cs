@@ -511,7 +511,15 @@ namespace TelefoneConsole
             var numero = (itemLista.Indice + 1) + ". ";
             var recuoConteudo = recuo + new string(' ', numero.Length);
             int primeira = _linhas.Count;
-            var conteudo = modelo == null ? null : Criar(itemLista.Lista, itemLista.Valor, modelo);
+            Element conteudo = null;
+            try
+            {
+                conteudo = modelo == null ? null : Criar(itemLista.Lista, itemLista.Valor, modelo);
+            }
+            catch (Exception ex)
+            {
+                Linha(recuoConteudo, "(o modelo do item falhou: " + ex.GetType().Name + ": " + ex.Message + ")", itemLista);
+            }
             itemLista.Conteudo = conteudo;
             if (conteudo != null)
             {

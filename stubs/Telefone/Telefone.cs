@@ -52,6 +52,7 @@ namespace TelefoneConsole
             "qr TEXTO                o código que a próxima leitura de QR code lê",
             "google EMAIL NOME SOBRENOME  a conta que o login com Google devolve",
             "tela                    mostra a tela de novo",
+            "ajuda                   esta lista",
             "sair                    fecha o telefone",
         };
 
@@ -198,7 +199,16 @@ namespace TelefoneConsole
                 }
             }
             Esperar();
-            var tela = Tela();
+            string tela;
+            try
+            {
+                tela = Tela();
+            }
+            catch (Exception ex)
+            {
+                Reportar(ex);
+                tela = "";
+            }
             return Retirar() + tela;
         }
 

@@ -1,3 +1,6 @@
+using System;
+using System.Net.Http;
+using System.ServiceModel;
 using System.Threading.Tasks;
 using CalnoRix;
 
@@ -22,12 +25,31 @@ namespace SoldaDor.Negocio
 
         public static async Task<ConfiguracaoAppFidelidade> CarregarConfiguracaoAppFidelidade(string alias)
         {
-            return await Task.Factory.StartNew(() => CriarCliente().BuscarConfiguracaoAppFidelidade(alias));
+            return await Chamar(() => CriarCliente().BuscarConfiguracaoAppFidelidade(alias));
         }
 
         public static async Task<ConfiguracaoAppFidelidade[]> CarregarConfiguracoesAppFidelidade(string cidade)
         {
-            return await Task.Factory.StartNew(() => CriarCliente().BuscarConfiguracoesAppFidelidade(cidade));
+            return await Chamar(() => CriarCliente().BuscarConfiguracoesAppFidelidade(cidade));
+        }
+
+        /// <summary>
+        /// Chama o serviço fora da thread da tela. Sem conexão com o serviço, o erro é EndpointNotFoundException,
+        /// como no telefone, e não a CommunicationException que o WCF do .NET lança.
+        /// </summary>
+        private static Task<T> Chamar<T>(Func<T> chamada)
+        {
+            return Task.Factory.StartNew(() =>
+            {
+                try
+                {
+                    return chamada();
+                }
+                catch (CommunicationException e) when (e.InnerException is HttpRequestException)
+                {
+                    throw new EndpointNotFoundException(e.Message, e);
+                }
+            });
         }
     }
 }
