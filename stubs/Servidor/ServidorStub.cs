@@ -525,34 +525,12 @@ namespace Servidor
         }
 
         /// <summary>
-        /// Compara "NOME - UF" sem diferenciar acentos, caixa e espaços; sem UF num dos lados, só o nome.
+        /// Compara "NOME - UF", como o app manda a cidade, sem diferenciar acentos e caixa.
         /// </summary>
         private static bool MesmaCidade(string cidadePosto, string cidadePesquisada)
         {
-            if (string.IsNullOrWhiteSpace(cidadePosto) || string.IsNullOrWhiteSpace(cidadePesquisada))
-            {
-                return false;
-            }
-
-            var (nomePosto, ufPosto) = SepararCidade(cidadePosto);
-            var (nomePesquisado, ufPesquisada) = SepararCidade(cidadePesquisada);
-
-            return nomePosto == nomePesquisado && (ufPosto == "" || ufPesquisada == "" || ufPosto == ufPesquisada);
-        }
-
-        private static (string, string) SepararCidade(string cidade)
-        {
-            var texto = SemAcentos(cidade).ToUpperInvariant().Trim();
-            var traco = texto.LastIndexOf('-');
-            var uf = "";
-
-            if (traco > 0 && texto.Substring(traco + 1).Trim().Length == 2)
-            {
-                uf = texto.Substring(traco + 1).Trim();
-                texto = texto.Substring(0, traco);
-            }
-
-            return (string.Join(" ", texto.Split(' ', StringSplitOptions.RemoveEmptyEntries)), uf);
+            return !string.IsNullOrWhiteSpace(cidadePesquisada)
+                && SemAcentos(cidadePosto).ToUpperInvariant() == SemAcentos(cidadePesquisada).ToUpperInvariant();
         }
 
         private static string SemAcentos(string texto)
