@@ -960,7 +960,10 @@ namespace Servidor
 
         #endregion
 
-        private void AlterarCliente(string alias, string login, Action<Cliente> alteracao)
+        /// <summary>
+        /// Altera os dados de um cliente (o que o posto registra entre um login e outro) e os grava.
+        /// </summary>
+        public void AlterarCliente(string alias, string login, Action<Cliente> alteracao)
         {
             lock (_trava)
             {
