@@ -102,7 +102,7 @@ namespace IxtaZa.Entidades
         /// </summary>
         public string Economia
         {
-            get { return $"R$ {HistoricoAbastecida.Economia}"; }
+            get { return $"R$ {HistoricoAbastecida.Economia:F2}"; }
         }
 
         /// <summary>
