@@ -30,6 +30,9 @@ namespace IxtaZa.Tests
         public string Ligar()
         {
             Telefone?.Dispose();
+            // Uma nova partida é um novo processo: nada do estado estático do App sobra da anterior.
+            typeof(App).GetProperty(nameof(App.ConfiguracaoLogin)).SetValue(null, null);
+            App.HorarioSolicitadoRecuperacaoSenha = null;
             Telefone = new Telefone(PastaTelefone, Servidor.EnderecoCentral, Servidor.EnderecoCep);
             return Telefone.Executar("tela");
         }

@@ -16,12 +16,6 @@ namespace IxtaZa.Tests
     {
         const string Ana = "ana.souza@exemplo.com.br";
 
-        /// <summary>Cada teste é uma partida nova do app: sem o login que um teste anterior deixou na memória.</summary>
-        public FidelidadeTests()
-        {
-            typeof(App).GetProperty(nameof(App.ConfiguracaoLogin)).SetValue(null, null);
-        }
-
         static Entidades.ConfiguracaoLogin LoginSalvo(Ambiente ambiente)
         {
             return ambiente.Telefone.NoPrincipal(() => SqLiteNegocio.CarregarConfiguracaoLogin());
