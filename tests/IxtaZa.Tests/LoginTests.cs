@@ -86,9 +86,11 @@ namespace IxtaZa.Tests
             using (var ambiente = NovoAmbiente())
             {
                 ambiente.Executar("digitar InformeCodigoEntry ARAU");
-                Assert.Contains("Desculpe!", ambiente.Executar("tocar LoginFacebook"));
+                var tela = ambiente.Executar("tocar LoginFacebook");
+                Assert.Contains("Desculpe!", tela);
+                Assert.DoesNotContain("[]", tela); // o botão da Apple, sem IAppleSignInService
 
-                var tela = ambiente.Executar("google novo.cliente@exemplo.com.br Novo Cliente", "tocar LoginGoogle");
+                tela = ambiente.Executar("google novo.cliente@exemplo.com.br Novo Cliente", "tocar LoginGoogle");
                 Assert.Contains("(CadastroPage)", tela);
                 Assert.Contains("«Novo Cliente»", tela);
                 var cadastro = ambiente.Telefone.NoPrincipal(() => (CadastroViewModel)ambiente.Telefone.PaginaAtual.BindingContext);
