@@ -20,6 +20,7 @@ namespace IxtaZa.Tests
 
         public Ambiente(bool ligarTelefone = true)
         {
+            Plugin.AzurePushNotification.CrossAzurePushNotification.Current = new Plugin.AzurePushNotification.AzurePushNotificationManager();
             Servidor = ServidorStub.Iniciar(0);
             Servidor.Saida = TextWriter.Null;
             if (ligarTelefone)

@@ -16,14 +16,6 @@ namespace IxtaZa.Tests
         /// Um telefone novo com os estáticos do app como numa partida em processo novo (o login em memória,
         /// o horário da última recuperação de senha) e o serviço de push sem registro.
         /// </summary>
-        static Ambiente NovoAmbiente()
-        {
-            typeof(IxtaZa.App).GetProperty(nameof(IxtaZa.App.ConfiguracaoLogin)).SetValue(null, null);
-            IxtaZa.App.HorarioSolicitadoRecuperacaoSenha = null;
-            CrossAzurePushNotification.Current = new AzurePushNotificationManager();
-            return new Ambiente();
-        }
-
         static IxtaZa.Entidades.ConfiguracaoLogin LoginSalvo(Ambiente ambiente)
         {
             return ambiente.Telefone.NoPrincipal(SqLiteNegocio.CarregarConfiguracaoLogin);
@@ -32,7 +24,7 @@ namespace IxtaZa.Tests
         [Fact]
         public void EntrarComSenhaSalvaOLoginERegistraAsTags()
         {
-            using (var ambiente = NovoAmbiente())
+            using (var ambiente = new Ambiente())
             {
                 Assert.Contains("E-mail ou senha inválidos", ambiente.Entrar(senha: "errada"));
                 Assert.Contains("Cadastro Inativo", ambiente.Executar("digitar EmailEntry diego.inativo@exemplo.com.br", "digitar SenhaEntry senha123", "tocar Entrar"));
@@ -50,7 +42,7 @@ namespace IxtaZa.Tests
         [Fact]
         public void PartidaEntraSozinhaSoComOLoginDoPosto()
         {
-            using (var ambiente = NovoAmbiente())
+            using (var ambiente = new Ambiente())
             {
                 ambiente.Entrar();
                 Assert.Contains("(FidelidadeMainPage)", ambiente.Ligar());
@@ -68,7 +60,7 @@ namespace IxtaZa.Tests
         [Fact]
         public void LogarSemServicoMostraErroGenerico()
         {
-            using (var ambiente = NovoAmbiente())
+            using (var ambiente = new Ambiente())
             {
                 ambiente.Executar("digitar InformeCodigoEntry ARAU");
                 ambiente.Servidor.Dispose();
@@ -83,7 +75,7 @@ namespace IxtaZa.Tests
         [Fact]
         public void GoogleEntraComContaConhecidaOuAbreOCadastro()
         {
-            using (var ambiente = NovoAmbiente())
+            using (var ambiente = new Ambiente())
             {
                 ambiente.Executar("digitar InformeCodigoEntry ARAU");
                 var tela = ambiente.Executar("tocar LoginFacebook");
@@ -109,7 +101,7 @@ namespace IxtaZa.Tests
         [Fact]
         public void AtivarContaComOCodigoReenviado()
         {
-            using (var ambiente = NovoAmbiente())
+            using (var ambiente = new Ambiente())
             {
                 const string elisa = "elisa.pendente@exemplo.com.br";
                 Assert.Contains("(CodigoValidacaoPage)", ambiente.Entrar(elisa));
@@ -128,7 +120,7 @@ namespace IxtaZa.Tests
         [Fact]
         public void RecuperarSenhaGeraUmaNovaSoUmaVezEmDoisMinutos()
         {
-            using (var ambiente = NovoAmbiente())
+            using (var ambiente = new Ambiente())
             {
                 ambiente.Executar("digitar InformeCodigoEntry ARAU");
                 Assert.Contains("(RecuperarSenhaPage)", ambiente.Executar("tocar Esqueceu sua senha?"));
@@ -149,7 +141,7 @@ namespace IxtaZa.Tests
         [Fact]
         public void RedefinirSenhaConfereOsCamposESalva()
         {
-            using (var ambiente = NovoAmbiente())
+            using (var ambiente = new Ambiente())
             {
                 const string fabio = "fabio.redefinir@exemplo.com.br";
                 Assert.Contains("(RedefirnirSenhaPage)", ambiente.Entrar(fabio));
@@ -171,7 +163,7 @@ namespace IxtaZa.Tests
         [Fact]
         public void SalvarDadosLoginMantemAsNotificacoesSoDoMesmoPostoEEmail()
         {
-            using (var ambiente = NovoAmbiente())
+            using (var ambiente = new Ambiente())
             {
                 ambiente.Entrar();
                 CrossAzurePushNotification.Current = new AzurePushNotificationManager();
