@@ -19,6 +19,7 @@ namespace TelefoneConsole
             // The style sizes of App are computed from these in its constructor.
             App.ScreenHeight = altura;
             App.ScreenWidth = largura;
+            Xamarin.Essentials.DeviceDisplay.MainDisplayInfo = new Xamarin.Essentials.DisplayInfo(largura, altura);
             App.StringConexaoSQlite = Path.Combine(pastaDados, ArquivoSQLite);
             if (!string.IsNullOrEmpty(enderecoCentral))
             {

@@ -80,6 +80,7 @@ namespace TelefoneConsole
             _laco = new LacoPrincipal(Reportar);
             _servicos = new ServicosPlataforma(_laco, PastaDados, Escrever);
             _ocioso = new Ocioso(_laco, () => _servicos.TemporizadoresCurtos);
+            Xamarin.Essentials.Launcher.Aberto += Abrir;
             try
             {
                 _laco.Executar(() =>
@@ -669,6 +670,11 @@ namespace TelefoneConsole
             }
         }
 
+        void Abrir(Uri endereco)
+        {
+            Escrever("Abrir: " + endereco);
+        }
+
         void Reportar(Exception erro)
         {
             while ((erro is TargetInvocationException || erro is AggregateException) && erro.InnerException != null)
@@ -710,6 +716,7 @@ namespace TelefoneConsole
             {
             }
             _descartado = true;
+            Xamarin.Essentials.Launcher.Aberto -= Abrir;
             _laco.Dispose();
             _ocioso.Dispose();
             Interlocked.CompareExchange(ref _atual, null, this);

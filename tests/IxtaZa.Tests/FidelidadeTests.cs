@@ -77,8 +77,14 @@ namespace IxtaZa.Tests
                 Assert.Contains("Posto Araucária Rebouças Ltda\n     Avenida Sete de Setembro, 3150\n     Rebouças\n     80250-210\n     Curitiba - PR\n     reboucas@postoaraucaria.com.br\n     (41) 3322-1200", tela);
                 tela = ambiente.Executar("escolher ItemsListViewUnidades 2");
                 Assert.Contains("Contato | [Ver Mapa] [Enviar E-mail] [Telefone] [Cancelar]", tela);
-                tela = ambiente.Executar("responder Telefone");
-                Assert.Contains("NotImplementedInReferenceAssemblyException", tela);
+                tela = ambiente.Executar("responder Enviar E-mail");
+                Assert.StartsWith("Abrir: mailto:reboucas@postoaraucaria.com.br\n=== ", tela);
+                ambiente.Executar("escolher ItemsListViewUnidades 1");
+                Assert.StartsWith("Abrir: tel:(41) 3322-1100\n=== ", ambiente.Executar("responder Telefone"));
+                ambiente.Executar("escolher ItemsListViewUnidades 1");
+                Assert.StartsWith("Abrir: http://www.google.com/maps/search/?api=1&query=-25.4284,-49.2733\n=== ", ambiente.Executar("responder Ver Mapa"));
+                ambiente.Executar("escolher ItemsListViewUnidades 1");
+                Assert.StartsWith("=== ", ambiente.Executar("responder Cancelar"));
             }
         }
 
