@@ -50,6 +50,15 @@ namespace IxtaZa.Tests
                 tela = ambiente.Executar("tocar Selecao1");
                 Assert.Contains("Código de desconto", tela);
                 Assert.DoesNotContain("Saldo de cashback", tela);
+
+                // Sem a lista de unidades, a tela se monta com a lista vazia.
+                Assert.Empty(ambiente.Telefone.NoPrincipal(() =>
+                {
+                    var viewModel = (AplicativoFidelidadeViewModel)ambiente.Telefone.PaginaAtual.BindingContext;
+                    App.InformacoesAppFidelidade.Unidades = null;
+                    viewModel.AtualizarInformacoesTela();
+                    return viewModel.Unidades;
+                }));
             }
         }
 
@@ -141,6 +150,8 @@ namespace IxtaZa.Tests
                 var tela = ambiente.Executar("tocar Selecao4", "tocar AlterarDadosCadastrais");
                 Assert.Contains("NomeCompleto (Nome completo): «ANA PAULA SOUZA»", tela);
                 Assert.Contains("CpfCnpj (CPF): «123.456.780-62»", tela);
+                // Fechar a pergunta com o voltar não sai nem perde o que foi digitado.
+                Assert.Contains("(AlterarDadosPage)", ambiente.Executar("voltar", "voltar"));
                 tela = ambiente.Executar("digitar Placa ZZ", "tocar Salvar");
                 Assert.Contains("! Placa informada é inválida.", tela);
                 tela = ambiente.Executar("digitar Placa ABC1D23", "digitar Telefone 041998760002", "tocar Salvar");

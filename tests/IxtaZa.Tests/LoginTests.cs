@@ -87,9 +87,12 @@ namespace IxtaZa.Tests
                 Assert.Contains("«Novo Cliente»", tela);
                 var cadastro = ambiente.Telefone.NoPrincipal(() => (CadastroViewModel)ambiente.Telefone.PaginaAtual.BindingContext);
                 Assert.Equal("novo.cliente@exemplo.com.br", cadastro.Email);
-                Assert.Equal("google:novo.cliente@exemplo.com.br", cadastro.Senha);
+                // A senha da conta não é o id do Google, que não é segredo.
+                Assert.NotEqual("google:novo.cliente@exemplo.com.br", cadastro.Senha);
                 Assert.Equal(cadastro.Senha, cadastro.ConfirmarSenha);
 
+                // Fechar a pergunta com o voltar não sai do cadastro.
+                Assert.Contains("(CadastroPage)", ambiente.Executar("voltar", "voltar"));
                 ambiente.Executar("voltar", "responder Sim, quero sair");
                 tela = ambiente.Executar($"google {Ana} Ana Souza", "tocar LoginGoogle");
                 Assert.Contains("(FidelidadeMainPage)", tela);

@@ -203,7 +203,7 @@ namespace IxtaZa.Negocio
             PossuiTickets = App.InformacoesAppFidelidade.Rebates != null && App.InformacoesAppFidelidade.Rebates.Any();
             NaoPossuiTickets = !PossuiTickets;
             NaoPossuiNotificacoes = !PossuiNotificacoes;
-            Unidades = new ObservableCollection<UnidadeAppFidelidade>(App.InformacoesAppFidelidade.Unidades);
+            Unidades = App.InformacoesAppFidelidade.Unidades != null ? new ObservableCollection<UnidadeAppFidelidade>(App.InformacoesAppFidelidade.Unidades) : new ObservableCollection<UnidadeAppFidelidade>();
         }
 
         private bool _recarregandoDados = false;

@@ -182,6 +182,9 @@ namespace IxtaZa.Negocio
         /// </summary>
         public async Task<ETipoErroResultadoAppFidelidade?> EnviarCadastro(string cadastroSocial, bool atualizar)
         {
+            if (IsBusy)
+                return null;
+
             try
             {
                 if (!IsBusy)

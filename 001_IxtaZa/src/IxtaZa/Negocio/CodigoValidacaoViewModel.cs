@@ -26,6 +26,9 @@ namespace IxtaZa.Negocio
         {
             string strRetorno = codigo;
 
+            if (IsBusy)
+                return strRetorno;
+
             try
             {
                 if (!IsBusy)
@@ -62,6 +65,9 @@ namespace IxtaZa.Negocio
         /// </summary>
         public async void AtivarCadastro(string login, string senha)
         {
+            if (IsBusy)
+                return;
+
             try
             {
                 if (!IsBusy)

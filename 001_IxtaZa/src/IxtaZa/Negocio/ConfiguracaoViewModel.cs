@@ -9,7 +9,7 @@ namespace IxtaZa.Negocio
         public ConfiguracaoViewModel(Xamarin.Forms.Page pagina)
         {
             _pagina = pagina;
-            NotificacaoAtiva = App.ConfiguracaoLogin?.DesabilitarNotificacao != true;
+            _notificacaoAtiva = App.ConfiguracaoLogin?.DesabilitarNotificacao != true;
         }
 
         bool _notificacaoAtiva = true;

@@ -51,7 +51,7 @@ namespace IxtaZa.Negocio
                 Mode = CipherMode.ECB,
                 Padding = PaddingMode.PKCS7
             };
-            byte[] dataToEncrypt = textConverter.GetBytes(password);
+            byte[] dataToEncrypt = Encoding.UTF8.GetBytes(password);
             try
             {
                 results = tdesProvider.CreateEncryptor().TransformFinalBlock(dataToEncrypt, 0, dataToEncrypt.Length);
@@ -161,12 +161,12 @@ namespace IxtaZa.Negocio
         {
             var r = true;
 
-            var pAux = placa;
+            var pAux = placa ?? string.Empty;
             var numerico = 0;
             var alfabetico = 0;
 
-            var semAcentos = FuncoesFormatacao.RemoverAcentosECaracteresEspeciais(placa);
-            var semHifen = placa.Replace("-", "");
+            var semAcentos = FuncoesFormatacao.RemoverAcentosECaracteresEspeciais(pAux);
+            var semHifen = pAux.Replace("-", "");
 
             //se o tamanho da placa sem acentos e caracteres especiais for menor 
             //que o tamanho sem hifen é uma placa inválida
@@ -287,7 +287,7 @@ namespace IxtaZa.Negocio
                 tdesProvider.Clear();
                 md5Provider.Clear();
             }
-            return textConverter.GetString(results);
+            return Encoding.UTF8.GetString(results);
         }
 
         /// <summary>

@@ -274,7 +274,7 @@ namespace IxtaZa.Negocio
                         var response = await new ProxyAppFidelidade().CadastrarOuAtualizarCliente(new DadosClienteAppFidelidade()
                         {
                             Login = profile.Email,
-                            Senha = profile.UserId,
+                            Senha = Guid.NewGuid().ToString("N"),
                             CadastroSocial = profile.UserId,
                             Nome = profile.FirstName
                         }, false);

@@ -36,6 +36,7 @@ namespace IxtaZa.Negocio
                         BarBackgroundColor = Cor1,
                         BarTextColor = Cor2
                     });
+                    IsBusy = false;
                 }
                 catch (ArgumentException ex)
                 {

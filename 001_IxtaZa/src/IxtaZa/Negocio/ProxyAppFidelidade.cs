@@ -31,7 +31,7 @@ namespace IxtaZa.Negocio
         {
             try
             {
-                ContratoAppFidelidadeClient calnoRixClient =
+                using ContratoAppFidelidadeClient calnoRixClient =
                     new ContratoAppFidelidadeClient(CriarBasicHttBinding(), new EndpointAddress(_address));
                 return await Task.Factory.StartNew(() => calnoRixClient.OnLine());
             }
@@ -45,7 +45,7 @@ namespace IxtaZa.Negocio
         {
             try
             {
-                ContratoAppFidelidadeClient calnoRixClient =
+                using ContratoAppFidelidadeClient calnoRixClient =
                     new ContratoAppFidelidadeClient(CriarBasicHttBinding(), new EndpointAddress(_address));
                 return await Task.Factory.StartNew(() =>
                     calnoRixClient.CadastrarOuAtualizarCliente(dados, atualizar)
@@ -64,7 +64,7 @@ namespace IxtaZa.Negocio
         {
             try
             {
-                ContratoAppFidelidadeClient calnoRixClient =
+                using ContratoAppFidelidadeClient calnoRixClient =
                     new ContratoAppFidelidadeClient(CriarBasicHttBinding(), new EndpointAddress(_address));
                 return await Task.Factory.StartNew(() =>
                     calnoRixClient.Login(login, senha, loginSocial)
@@ -82,7 +82,7 @@ namespace IxtaZa.Negocio
         {
             try
             {
-                ContratoAppFidelidadeClient calnoRixClient =
+                using ContratoAppFidelidadeClient calnoRixClient =
                     new ContratoAppFidelidadeClient(CriarBasicHttBinding(), new EndpointAddress(_address));
                 return await Task.Factory.StartNew(() =>
                     calnoRixClient.RecuperarSenha(login, senha)
@@ -100,7 +100,7 @@ namespace IxtaZa.Negocio
         {
             try
             {
-                ContratoAppFidelidadeClient calnoRixClient =
+                using ContratoAppFidelidadeClient calnoRixClient =
                     new ContratoAppFidelidadeClient(CriarBasicHttBinding(), new EndpointAddress(_address));
                 return await Task.Factory.StartNew(() =>
                     calnoRixClient.AtivarCadastro(login, senha, "")

@@ -74,7 +74,7 @@ namespace IxtaZa.Negocio
                     Alias = alias,
                     DesabilitarNotificacao = exibirNotificacoes ? App.ConfiguracaoLogin?.DesabilitarNotificacao ?? false : false,
                     UltimaHoraLidoNotificacao = exibirNotificacoes ? App.ConfiguracaoLogin?.UltimaHoraLidoNotificacao : null,
-                    NumeroAcessoNotificacoes = App.ConfiguracaoLogin?.NumeroAcessoNotificacoes ?? 0
+                    NumeroAcessoNotificacoes = exibirNotificacoes ? App.ConfiguracaoLogin?.NumeroAcessoNotificacoes ?? 0 : 0
                 };
 
                 conexaoSQLite.Insert(configuracaoLogin);

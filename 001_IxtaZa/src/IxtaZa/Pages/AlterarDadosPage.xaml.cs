@@ -45,7 +45,7 @@ namespace IxtaZa.Pages
 		{
 			var action = await this.DisplayActionSheet("Deseja sair e cancelar o cadastro?", "Sim, quero sair", "Voltar");
 
-			if (action != "Voltar")
+			if (action == "Sim, quero sair")
 			{
 				this._sair = true;
 				await this.Navigation.PopModalAsync();
@@ -316,7 +316,7 @@ namespace IxtaZa.Pages
 
 			try
 			{
-				var ws = new CepService.AtendeClienteClient();
+				using var ws = new CepService.AtendeClienteClient();
 
 				var endereco = await Task.Factory.StartNew(() => ws.consultaCEP(this._viewModel.Cep));
 				

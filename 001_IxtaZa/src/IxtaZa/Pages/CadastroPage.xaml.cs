@@ -39,8 +39,8 @@ namespace IxtaZa.Pages
             {
                 _viewModel.Email = _profileSocial.Email;
                 _viewModel.NomeCompleto = _profileSocial.FirstName + " " + _profileSocial.LastName;
-                _viewModel.Senha = _profileSocial.UserId;
-                _viewModel.ConfirmarSenha = _profileSocial.UserId;
+                _viewModel.Senha = Guid.NewGuid().ToString("N");
+                _viewModel.ConfirmarSenha = _viewModel.Senha;
 
                 SenhaText.IsEnabled = false;
                 ConfirmarSenhaText.IsEnabled = false;
@@ -73,7 +73,7 @@ namespace IxtaZa.Pages
             var sair =
                 await DisplayActionSheet("Deseja sair e cancelar o cadastro?", "Sim, quero sair", "Voltar");
 
-            if (sair != "Voltar")
+            if (sair == "Sim, quero sair")
             {
                 _sair = true;
                 await Navigation.PopModalAsync();
@@ -405,7 +405,7 @@ namespace IxtaZa.Pages
             cepbusyindicator.IsBusy = true;
             try
             {
-                var ws = new CepService.AtendeClienteClient();
+                using var ws = new CepService.AtendeClienteClient();
                 var retorno = await Task.Factory.StartNew(() => ws.consultaCEP(_viewModel.Cep));
 
                 _viewModel.Endereco = retorno?.end;
