@@ -49,12 +49,12 @@ namespace AppFidelidadeApi {
 
         protected override IContratoAppFidelidade CreateChannel()
         {
-            if (Xamarin.Forms.Device.RuntimePlatform == "Android")
+            if (Xamarin.Forms.Device.RuntimePlatform == Xamarin.Forms.Device.Android)
             {
               return base.CreateChannel();
             }
 
-            return new ContratoSoldaDorFidelidadeChannel(this);
+            return new ContratoAppFidelidadeClientChannel(this);
         }
         
         public ContratoAppFidelidadeClient() : 
@@ -134,7 +134,7 @@ namespace AppFidelidadeApi {
                 System.ServiceModel.BasicHttpBinding result = new System.ServiceModel.BasicHttpBinding();
                 result.MaxBufferSize = int.MaxValue;
                 result.ReaderQuotas = System.Xml.XmlDictionaryReaderQuotas.Max;
-                result.MaxReceivedMessageSize = 2147483647;
+                result.MaxReceivedMessageSize = int.MaxValue;
                 result.AllowCookies = true;
                 return result;
             }
@@ -161,9 +161,9 @@ namespace AppFidelidadeApi {
             basicHttpBinding_IContratoAppFidelidade,
         }
 
-        private class ContratoSoldaDorFidelidadeChannel : ChannelBase<IContratoAppFidelidade>, IContratoAppFidelidade
+        private class ContratoAppFidelidadeClientChannel : ChannelBase<IContratoAppFidelidade>, IContratoAppFidelidade
         {
-            public ContratoSoldaDorFidelidadeChannel(System.ServiceModel.ClientBase<IContratoAppFidelidade> client) : base(client)
+            public ContratoAppFidelidadeClientChannel(System.ServiceModel.ClientBase<IContratoAppFidelidade> client) : base(client)
             {
             }
 

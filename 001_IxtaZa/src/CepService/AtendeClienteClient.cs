@@ -14,14 +14,14 @@ namespace CepService {
             }
             else
             {
-                return new AntendeClientChannel(this);
+                return new AtendeClienteClientChannel(this);
             }
             
         }
 
-        private class AntendeClientChannel : ChannelBase<AtendeCliente>, AtendeCliente
+        private class AtendeClienteClientChannel : ChannelBase<AtendeCliente>, AtendeCliente
         {
-            public AntendeClientChannel(System.ServiceModel.ClientBase<AtendeCliente> client) : base(client)
+            public AtendeClienteClientChannel(System.ServiceModel.ClientBase<AtendeCliente> client) : base(client)
             {
 
             }
@@ -1854,7 +1854,7 @@ namespace CepService {
                 System.ServiceModel.BasicHttpBinding result = new System.ServiceModel.BasicHttpBinding();
                 result.MaxBufferSize = int.MaxValue;
                 result.ReaderQuotas = System.Xml.XmlDictionaryReaderQuotas.Max;
-                result.MaxReceivedMessageSize = 2147483647;
+                result.MaxReceivedMessageSize = int.MaxValue;
                 result.AllowCookies = true;
                 if (Endereco.StartsWith("https:"))
                 {
