@@ -73,10 +73,10 @@ namespace IxtaZa.Tests
             using (var ambiente = NovoAmbiente())
             {
                 AteEndereco(ambiente);
-                Assert.Contains("CEP inválido.", ambiente.Executar("digitar Cep 8002", "tocar SmallButton1"));
-                Assert.Contains("! Erro", ambiente.Executar("digitar Cep 99999-999", "tocar SmallButton1"));
+                Assert.Contains("CEP inválido.", ambiente.Executar("digitar Cep 8002", "tocar BuscarCepButton"));
+                Assert.Contains("! Erro", ambiente.Executar("digitar Cep 99999-999", "tocar BuscarCepButton"));
 
-                var tela = ambiente.Executar("digitar Cep 80020-310", "tocar SmallButton1");
+                var tela = ambiente.Executar("digitar Cep 80020-310", "tocar BuscarCepButton");
 
                 Assert.Contains("«Rua XV de Novembro»", tela);
                 Assert.Contains("«Centro»", tela);
@@ -91,7 +91,7 @@ namespace IxtaZa.Tests
             {
                 // Os dados da Ana (ARAU), um a um trocados pelos de um cliente novo.
                 AteEndereco(ambiente, "ana.souza@exemplo.com.br", "123.456.780-62", "041998760001", "ABC1D23");
-                ambiente.Executar("digitar Cep 80020-310", "tocar SmallButton1");
+                ambiente.Executar("digitar Cep 80020-310", "tocar BuscarCepButton");
                 Assert.Contains("E-mail já foi utilizado.", ambiente.Executar("tocar Finalizar"));
                 Assert.Contains("CPF já foi utilizado.", ambiente.Executar("digitar Email maria.nova@exemplo.com.br", "tocar Avançar", "tocar Avançar", "tocar Finalizar"));
                 Assert.Contains("Telefone já foi utilizado.", ambiente.Executar("digitar CpfCnpj 529.982.247-25", "tocar Avançar", "tocar Finalizar"));

@@ -18,7 +18,7 @@ namespace IxtaZa
         public static CalnoRix.ConfiguracaoAppFidelidade ConfiguracoesAppFidelidade { get; set; }
         public static InformacoesAppFidelidade InformacoesAppFidelidade { get; private set; }
 
-        const int SMALLWIGHTRESOLUTION = 768;
+        const int SMALLWIDTHRESOLUTION = 768;
         const int SMALLHEIGHTRESOLUTION = 1280;
 
         public static string StringConexaoSQlite { get; set; }
@@ -43,8 +43,8 @@ namespace IxtaZa
                 // city; the control itself is not kept.
                 Task.Factory.StartNew(() =>
                 {
-                    var combox = new Syncfusion.XForms.ComboBox.SfComboBox();
-                    combox.DataSource = new System.Collections.ObjectModel.ObservableCollection<Entidades.Cidade>(CidadeNegocio.CarregarTodasCidades().ToList());
+                    var comboBox = new Syncfusion.XForms.ComboBox.SfComboBox();
+                    comboBox.DataSource = new System.Collections.ObjectModel.ObservableCollection<Entidades.Cidade>(CidadeNegocio.CarregarTodasCidades().ToList());
                 });
             }
             Application.Current.UserAppTheme = OSAppTheme.Light;
@@ -242,7 +242,7 @@ namespace IxtaZa
 
             var width = mainDisplayInfo.Width;
             var height = mainDisplayInfo.Height;
-            return width <= SMALLWIGHTRESOLUTION && height <= SMALLHEIGHTRESOLUTION;
+            return width <= SMALLWIDTHRESOLUTION && height <= SMALLHEIGHTRESOLUTION;
         }
 
 
@@ -281,8 +281,8 @@ namespace IxtaZa
 
                 // The city name is the text before the first '-', so "CAMPINAS - SP" becomes
                 // "CAMPINAS".
-                var cidade = BuscarCidadePorNomeUf(returnCidade: InformacoesAppFidelidade?.DadosCliente.Cidade?.Split(new char[] { '-' })[0].Trim() ?? "",
-                                                   returnUf: InformacoesAppFidelidade?.DadosCliente.UF ?? "");
+                var cidade = BuscarCidadePorNomeUf(nomeCidade: InformacoesAppFidelidade?.DadosCliente.Cidade?.Split(new char[] { '-' })[0].Trim() ?? "",
+                                                   uf: InformacoesAppFidelidade?.DadosCliente.UF ?? "");
                 // This stores false before registering, while DesabilitarNotificacoes stores true.
                 SqLiteNegocio.AlterarHabilitarDesabilitarNotificacao(false);
                 // When no city matches, the second tag is just the Alias, the same as the first.
@@ -314,9 +314,9 @@ namespace IxtaZa
         /// The inputs are upper-cased but the stored values are not, so stored names and UFs must
         /// already be upper case. With no match the result is null.
         /// </summary>
-        public static Cidade BuscarCidadePorNomeUf(string returnCidade, string returnUf)
+        public static Cidade BuscarCidadePorNomeUf(string nomeCidade, string uf)
         {
-            return CidadeNegocio.CarregarTodasCidades().FirstOrDefault(c => c.Nome == returnCidade.ToUpper() && c.UF == returnUf.ToUpper());
+            return CidadeNegocio.CarregarTodasCidades().FirstOrDefault(c => c.Nome == nomeCidade.ToUpper() && c.UF == uf.ToUpper());
 
         }
         /// <summary>
@@ -329,8 +329,8 @@ namespace IxtaZa
             {
 
 
-                var cidade = BuscarCidadePorNomeUf(returnCidade: InformacoesAppFidelidade?.DadosCliente.Cidade?.Split(new char[] { '-' })[0].Trim() ?? "",
-                                                   returnUf: InformacoesAppFidelidade?.DadosCliente.UF ?? "");
+                var cidade = BuscarCidadePorNomeUf(nomeCidade: InformacoesAppFidelidade?.DadosCliente.Cidade?.Split(new char[] { '-' })[0].Trim() ?? "",
+                                                   uf: InformacoesAppFidelidade?.DadosCliente.UF ?? "");
 
 
                 var tagsNotificationFidelidadeAppgeral = new List<string>() { ConfiguracoesAppFidelidade.Alias,

@@ -43,12 +43,10 @@ namespace IxtaZa
 
         private async Task OpenScan()
         {
+            string codigo = await DependencyService.Get<IDevice>().ScanAsync();
+            if (!string.IsNullOrEmpty(codigo))
             {
-                string result2 = await DependencyService.Get<IDevice>().ScanAsync();
-                if (!string.IsNullOrEmpty(result2))
-                {
-                    _viewModel.CarregarConfiguracaoAppFidelidadeAsync(result2);
-                }
+                _viewModel.CarregarConfiguracaoAppFidelidadeAsync(codigo);
             }
         }
 

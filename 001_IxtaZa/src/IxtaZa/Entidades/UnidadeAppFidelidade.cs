@@ -93,7 +93,7 @@ namespace IxtaZa.Entidades
         /// </summary>
         public Color Cor1
         {
-            get { return (Color)App.Cor1; }
+            get { return App.Cor1; }
         }
 
         /// <summary>
@@ -101,7 +101,7 @@ namespace IxtaZa.Entidades
         /// </summary>
         public Color Cor2
         {
-            get { return (Color)App.Cor2; }
+            get { return App.Cor2; }
         }
 
         /// <summary>
@@ -109,7 +109,7 @@ namespace IxtaZa.Entidades
         /// </summary>
         public Color Cor3
         {
-            get { return (Color)App.Cor3; }
+            get { return App.Cor3; }
         }
 
         /// <summary>
@@ -117,7 +117,7 @@ namespace IxtaZa.Entidades
         /// </summary>
         public Color Cor4
         {
-            get { return (Color)App.Cor4; }
+            get { return App.Cor4; }
         }
     }
 }

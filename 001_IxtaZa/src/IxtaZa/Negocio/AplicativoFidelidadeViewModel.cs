@@ -27,7 +27,7 @@ namespace IxtaZa.Negocio
         private bool _naoPossuiNotificacoes;
         private bool _naoPossuiTickets;
 
-        private ObservableCollection<PromocaoAppFidelidadeView> _promocaoView;
+        private ObservableCollection<PromocaoAppFidelidadeView> _promocoes;
         private ObservableCollection<NotificacaoItemView> _notificacoes;
         private ObservableCollection<CashbackItemView> _cashbackItems;
         private ObservableCollection<UnidadeAppFidelidade> _unidades;
@@ -142,7 +142,7 @@ namespace IxtaZa.Negocio
             set
             {
                 _naoPossuiNotificacoes = value;
-                OnPropertyChanged($"{nameof(NaoPossuiNotificacoes)}");
+                OnPropertyChanged(nameof(NaoPossuiNotificacoes));
             }
         }
 
@@ -152,14 +152,14 @@ namespace IxtaZa.Negocio
             set
             {
                 _naoPossuiTickets = value;
-                OnPropertyChanged($"{nameof(NaoPossuiTickets)}");
+                OnPropertyChanged(nameof(NaoPossuiTickets));
             }
         }
 
-        public ObservableCollection<PromocaoAppFidelidadeView> Promocoes { get => _promocaoView; set { _promocaoView = value; OnPropertyChanged($"{nameof(Promocoes)}"); } }
-        public ObservableCollection<NotificacaoItemView> Notificacoes { get => _notificacoes; set { _notificacoes = value; OnPropertyChanged($"{nameof(Notificacoes)}"); } }
-        public ObservableCollection<CashbackItemView> CashbackItems { get => _cashbackItems; set { _cashbackItems = value; OnPropertyChanged($"{nameof(CashbackItems)}"); } }
-        public ObservableCollection<UnidadeAppFidelidade> Unidades { get => _unidades; set { _unidades = value; OnPropertyChanged($"{nameof(Unidades)}"); } }
+        public ObservableCollection<PromocaoAppFidelidadeView> Promocoes { get => _promocoes; set { _promocoes = value; OnPropertyChanged(nameof(Promocoes)); } }
+        public ObservableCollection<NotificacaoItemView> Notificacoes { get => _notificacoes; set { _notificacoes = value; OnPropertyChanged(nameof(Notificacoes)); } }
+        public ObservableCollection<CashbackItemView> CashbackItems { get => _cashbackItems; set { _cashbackItems = value; OnPropertyChanged(nameof(CashbackItems)); } }
+        public ObservableCollection<UnidadeAppFidelidade> Unidades { get => _unidades; set { _unidades = value; OnPropertyChanged(nameof(Unidades)); } }
 
         #endregion
 

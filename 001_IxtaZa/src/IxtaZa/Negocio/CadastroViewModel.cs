@@ -242,9 +242,9 @@ namespace IxtaZa.Negocio
         /// <summary>
         /// Busca cidade
         /// </summary>
-        public Cidade BuscarCidadePorNomeUf(string returnCidade, string returnUf)
+        public Cidade BuscarCidadePorNomeUf(string nomeCidade, string uf)
         {
-            return Cidades.FirstOrDefault(c => c.Nome == returnCidade.ToUpper() && c.UF == returnUf.ToUpper());
+            return Cidades.FirstOrDefault(c => c.Nome == nomeCidade.ToUpper() && c.UF == uf.ToUpper());
         }
 
         public void CarregarDados()

@@ -13,7 +13,7 @@ namespace IxtaZa.Negocio
     public static class FuncoesGerais
     {
         private const string Complemento = "ENCRYPTION_KEY_PLACEHOLDER";
-        private const int smallWightResolution = 768;
+        private const int smallWidthResolution = 768;
         private const int smallHeightResolution = 1280;
 
         #region Métodos de Extensão
@@ -27,7 +27,7 @@ namespace IxtaZa.Negocio
             DisplayInfo mainDisplayInfo = DeviceDisplay.MainDisplayInfo;
             var width = mainDisplayInfo.Width;
             var height = mainDisplayInfo.Height;
-            return width <= smallWightResolution && height <= smallHeightResolution;
+            return width <= smallWidthResolution && height <= smallHeightResolution;
         }
 
         /// <summary>
@@ -149,7 +149,7 @@ namespace IxtaZa.Negocio
             soma2 = (((soma2 * 10) % 11) == 10 ? 0 : ((soma2 * 10) % 11));
 
             //Compara a soma com o dígito original
-            return (Conversor.ToInt((object)cpfCopy[9]) == soma && Conversor.ToInt((object)cpfCopy[10]) == soma2);
+            return (Conversor.ToInt(cpfCopy[9]) == soma && Conversor.ToInt(cpfCopy[10]) == soma2);
         }
 
         /// <summary>

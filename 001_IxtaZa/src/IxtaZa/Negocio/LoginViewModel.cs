@@ -73,8 +73,8 @@ namespace IxtaZa.Negocio
 
                 if (account != null)
                 {
-                    Preferences.Set("LoggedIn", true);
-                    await SecureStorage.SetAsync("AppleUserIdKey", account.UserId);
+                    Preferences.Set(App.LoggedInKey, true);
+                    await SecureStorage.SetAsync(App.AppleUserIdKey, account.UserId);
 
                     var profile = new SocialProfile(){ Email = account?.Email, FirstName = account?.Name, UserId = account?.UserId, LoginApple = App.ConfiguracoesAppFidelidade.Alias == "TEST" };
                     _login = account?.Email;
@@ -134,8 +134,8 @@ namespace IxtaZa.Negocio
                     _facebookService.OnUserData += userDataDelegate;
 
                     var fbRequestFields = new string[] { "email", "first_name", "gender", "last_name" };
-                    var fbPermisions = new string[] { "email" };
-                    await _facebookService.RequestUserDataAsync(fbRequestFields, fbPermisions, FacebookPermissionType.Read);
+                    var fbPermissions = new string[] { "email" };
+                    await _facebookService.RequestUserDataAsync(fbRequestFields, fbPermissions, FacebookPermissionType.Read);
                 }
             }
             catch (Exception)
@@ -227,7 +227,7 @@ namespace IxtaZa.Negocio
 
                     var page = new FidelidadeMainPage();
 
-                    if (Device.RuntimePlatform == "Android")
+                    if (Device.RuntimePlatform == Device.Android)
                     {
                         await _pagina.Navigation.PushModalAsync(page);
                     }
@@ -242,7 +242,7 @@ namespace IxtaZa.Negocio
                 {
                     var codigoPage = new CodigoValidacaoPage(_login, _senha, resultado.Informacoes, id);
 
-                    if (Device.RuntimePlatform == "Android")
+                    if (Device.RuntimePlatform == Device.Android)
                     {
                         await _pagina.Navigation.PushModalAsync(new NavigationPage(codigoPage) { BarBackgroundColor = Cor1, BarTextColor = Cor2 });
                     }
@@ -256,7 +256,7 @@ namespace IxtaZa.Negocio
                 else if (resultado.TipoErro == ETipoErroResultadoAppFidelidade.RedefinirSenha)
                 {
                     var redefinirSenhaPage = new RedefirnirSenhaPage(_login);
-                    if (Device.RuntimePlatform == "Android")
+                    if (Device.RuntimePlatform == Device.Android)
                     {
                         await _pagina.Navigation.PushModalAsync(new NavigationPage(redefinirSenhaPage) { BarBackgroundColor = Cor1, BarTextColor = Cor2 });
                     }
@@ -338,7 +338,7 @@ namespace IxtaZa.Negocio
             {
                 var cadastroPage = new CadastroPage(CidadeNegocio.CarregarTodasCidades().ToList(), profile);
 
-                if (Device.RuntimePlatform == "Android")
+                if (Device.RuntimePlatform == Device.Android)
                 {
                     await _pagina.Navigation.PushModalAsync(new NavigationPage(cadastroPage) { BarBackgroundColor = Cor1, BarTextColor = Cor2 });
                 }

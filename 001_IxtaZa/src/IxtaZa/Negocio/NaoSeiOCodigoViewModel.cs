@@ -61,8 +61,8 @@ namespace IxtaZa.Negocio
         private bool _emPesquisa;
         public bool EmPesquisa { get => _emPesquisa; set { 
                 _emPesquisa = value; OnPropertyChanged("EmPesquisa"); } }
-        private bool _baoEstaEmPesquisa;
-        public bool NaoEstaEmPesquisa { get => _baoEstaEmPesquisa; set { _baoEstaEmPesquisa = value; OnPropertyChanged("NaoEstaEmPesquisa"); } }
+        private bool _naoEstaEmPesquisa;
+        public bool NaoEstaEmPesquisa { get => _naoEstaEmPesquisa; set { _naoEstaEmPesquisa = value; OnPropertyChanged("NaoEstaEmPesquisa"); } }
         public async void CarregarPostos(string cidade)
         {
             if (!IsBusy)

@@ -12,9 +12,9 @@ namespace IxtaZa.Negocio
 
         public ProxyAppFidelidade() => _address = "http://" + App.ConfiguracoesAppFidelidade.EnderecoIp + "/AppFidelidadeApi";
 
-        public static BasicHttpBinding CriarBasicHttBinding()
+        public static BasicHttpBinding CriarBasicHttpBinding()
         {
-            BasicHttpBinding basicBinding = new BasicHttpBinding
+            return new BasicHttpBinding
             {
                 Name = "HTTPBigBind",
                 CloseTimeout = new TimeSpan(0, 0, 5),
@@ -22,18 +22,17 @@ namespace IxtaZa.Negocio
                 ReceiveTimeout = new TimeSpan(0, 0, 15),
                 SendTimeout = new TimeSpan(0, 0, 30),
                 MaxBufferSize = int.MaxValue,
-                MaxReceivedMessageSize = 2147483647,
+                MaxReceivedMessageSize = int.MaxValue,
                 TextEncoding = System.Text.Encoding.UTF8
             };
-            return basicBinding;
         }
         public async Task<bool> Online()
         {
             try
             {
-                using ContratoAppFidelidadeClient calnoRixClient =
-                    new ContratoAppFidelidadeClient(CriarBasicHttBinding(), new EndpointAddress(_address));
-                return await Task.Factory.StartNew(() => calnoRixClient.OnLine());
+                using ContratoAppFidelidadeClient cliente =
+                    new ContratoAppFidelidadeClient(CriarBasicHttpBinding(), new EndpointAddress(_address));
+                return await Task.Factory.StartNew(() => cliente.OnLine());
             }
             catch (Exception) { return false; }
         }
@@ -45,10 +44,10 @@ namespace IxtaZa.Negocio
         {
             try
             {
-                using ContratoAppFidelidadeClient calnoRixClient =
-                    new ContratoAppFidelidadeClient(CriarBasicHttBinding(), new EndpointAddress(_address));
+                using ContratoAppFidelidadeClient cliente =
+                    new ContratoAppFidelidadeClient(CriarBasicHttpBinding(), new EndpointAddress(_address));
                 return await Task.Factory.StartNew(() =>
-                    calnoRixClient.CadastrarOuAtualizarCliente(dados, atualizar)
+                    cliente.CadastrarOuAtualizarCliente(dados, atualizar)
                 );
             }
             catch (Exception) 
@@ -64,10 +63,10 @@ namespace IxtaZa.Negocio
         {
             try
             {
-                using ContratoAppFidelidadeClient calnoRixClient =
-                    new ContratoAppFidelidadeClient(CriarBasicHttBinding(), new EndpointAddress(_address));
+                using ContratoAppFidelidadeClient cliente =
+                    new ContratoAppFidelidadeClient(CriarBasicHttpBinding(), new EndpointAddress(_address));
                 return await Task.Factory.StartNew(() =>
-                    calnoRixClient.Login(login, senha, loginSocial)
+                    cliente.Login(login, senha, loginSocial)
                 );
             }
             catch (Exception)
@@ -82,10 +81,10 @@ namespace IxtaZa.Negocio
         {
             try
             {
-                using ContratoAppFidelidadeClient calnoRixClient =
-                    new ContratoAppFidelidadeClient(CriarBasicHttBinding(), new EndpointAddress(_address));
+                using ContratoAppFidelidadeClient cliente =
+                    new ContratoAppFidelidadeClient(CriarBasicHttpBinding(), new EndpointAddress(_address));
                 return await Task.Factory.StartNew(() =>
-                    calnoRixClient.RecuperarSenha(login, senha)
+                    cliente.RecuperarSenha(login, senha)
                 );
             }
             catch (Exception)
@@ -100,10 +99,10 @@ namespace IxtaZa.Negocio
         {
             try
             {
-                using ContratoAppFidelidadeClient calnoRixClient =
-                    new ContratoAppFidelidadeClient(CriarBasicHttBinding(), new EndpointAddress(_address));
+                using ContratoAppFidelidadeClient cliente =
+                    new ContratoAppFidelidadeClient(CriarBasicHttpBinding(), new EndpointAddress(_address));
                 return await Task.Factory.StartNew(() =>
-                    calnoRixClient.AtivarCadastro(login, senha, "")
+                    cliente.AtivarCadastro(login, senha, "")
                 );
             }
             catch (Exception)

@@ -35,7 +35,7 @@ namespace IxtaZa.Negocio
 
                         App.HorarioSolicitadoRecuperacaoSenha = DateTime.Now;
 
-                        if (Device.RuntimePlatform == "Android")
+                        if (Device.RuntimePlatform == Device.Android)
                         {
                             await _pagina.Navigation.PopModalAsync();
                         }
@@ -55,7 +55,7 @@ namespace IxtaZa.Negocio
 
                         var page = new Pages.FidelidadeMainPage();
 
-                        if (Device.RuntimePlatform == "Android")
+                        if (Device.RuntimePlatform == Device.Android)
                         {
                             await _pagina.Navigation.PushModalAsync(page);
                         }

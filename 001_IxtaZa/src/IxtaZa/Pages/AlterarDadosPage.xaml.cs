@@ -94,7 +94,7 @@ namespace IxtaZa.Pages
 		
 		private void TratarTamanhoCamposTela()
 		{
-			this.SmallButton1.FontSize = (App.ScreenHeight/60);
+			this.BuscarCepButton.FontSize = (App.ScreenHeight/60);
 			
 			this.BotaoFinalizar.FontSize = (App.ScreenHeight/50);
 
@@ -322,7 +322,6 @@ namespace IxtaZa.Pages
 				
 				this._viewModel.Endereco = endereco?.end;
 				this._viewModel.Bairro = endereco?.bairro;
-				this._viewModel.Endereco = endereco?.end;
 
 				this._viewModel.Cidade =
 					this._viewModel.Cidade = this._viewModel.BuscarCidadePorNomeUf(endereco?.cidade.ToUpper(), endereco?.uf.ToUpper());
@@ -338,7 +337,7 @@ namespace IxtaZa.Pages
 			}
 		}
 
-		private void NormalEntry7_OnUnfocused(object sender, FocusEventArgs e)
+		private void Telefone_OnUnfocused(object sender, FocusEventArgs e)
 		{
 			if (sender is Xamarin.Forms.MaskedEntry.MaskedEntry p)
 			{

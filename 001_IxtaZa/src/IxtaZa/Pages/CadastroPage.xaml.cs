@@ -132,7 +132,7 @@ namespace IxtaZa.Pages
 
         void TratarTamanhoCamposTela()
         {
-            SmallButton1.FontSize = App.ScreenHeight / 60;
+            BuscarCepButton.FontSize = App.ScreenHeight / 60;
             BotaoFinalizar.FontSize = App.ScreenHeight / 50;
             comboBoxCidades.TextSize = App.ScreenHeight / 50;
         }
@@ -410,7 +410,6 @@ namespace IxtaZa.Pages
 
                 _viewModel.Endereco = retorno?.end;
                 _viewModel.Bairro = retorno?.bairro;
-                _viewModel.Endereco = retorno?.end;
                 _viewModel.Cidade = _viewModel.BuscarCidadePorNomeUf(retorno?.cidade.ToUpper(), retorno?.uf.ToUpper());
             }
             catch (Exception)
@@ -446,7 +445,7 @@ namespace IxtaZa.Pages
             Button_OnClicked(null, null);
         }
 
-        private void NormalEntry8_OnUnfocused(object sender, FocusEventArgs e)
+        private void Telefone_OnUnfocused(object sender, FocusEventArgs e)
         {
             if (sender is MaskedEntry m)
             {

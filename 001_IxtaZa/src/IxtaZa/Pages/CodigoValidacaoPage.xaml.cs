@@ -40,7 +40,7 @@ namespace IxtaZa.Pages
 			_codigoValidacao = await _viewModel.ReenviarCodigo(_login, _senha, _codigoValidacao, _loginSocial);
 			if(string.IsNullOrWhiteSpace(_codigoValidacao) == false)
 			{
-				BotaoReenciarCodigo.IsEnabled = false;
+				BotaoReenviarCodigo.IsEnabled = false;
 			}
 		}
 

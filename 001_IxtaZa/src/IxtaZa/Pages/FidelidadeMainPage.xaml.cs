@@ -101,8 +101,8 @@ namespace IxtaZa.Pages
                 stack.Children.Add(stackTexto);
                 return new ViewCell { View = stack };
             });
-            ItemsListViewUnidades.ItemTemplate = new DataTemplate(LoadDataTemplate);
-            ItemsListViewNotificacoes.ItemTemplate = new DataTemplate(new bf { parentValues = new object[] { ItemsListViewNotificacoes, this }, root = this }.LoadDataTemplate);
+            ItemsListViewUnidades.ItemTemplate = new DataTemplate(CriarTemplateUnidade);
+            ItemsListViewNotificacoes.ItemTemplate = new DataTemplate(new TemplateNotificacao { parentValues = new object[] { ItemsListViewNotificacoes, this }, root = this }.LoadDataTemplate);
 
             BindingContext = _viewModel = new AplicativoFidelidadeViewModel(this);
             // Adding Event handler with Selection1 
@@ -233,8 +233,8 @@ namespace IxtaZa.Pages
                 {
                     if (await DisplayAlert("Gostando do Dravonex 360?", "Aproveite para avaliar o app na loja.", "Avaliar agora!", "Voltar"))
                     {
-                        var packageWindows = Device.RuntimePlatform == "Android" ? "com.example.app" : "APP_STORE_ID";
-                        CrossStoreReview.Current.OpenStoreReviewPage(packageWindows);
+                        var idAppNaLoja = Device.RuntimePlatform == Device.Android ? "com.example.app" : "APP_STORE_ID";
+                        CrossStoreReview.Current.OpenStoreReviewPage(idAppNaLoja);
                         SqLiteNegocio.AtualizarNumeroAcessosAsNotificacoes(false);
                     }
                 }
@@ -249,7 +249,7 @@ namespace IxtaZa.Pages
             return true;
         }
 
-        private void Refreshview1_OnRefreshing(object sender, EventArgs e)
+        private void RefreshView_OnRefreshing(object sender, EventArgs e)
         {
             _viewModel.AtualizarTela();
             if (PanelEtapa5.IsVisible)
@@ -313,7 +313,7 @@ namespace IxtaZa.Pages
         {
             HistoricoAbastecidasPage pHistorico = new HistoricoAbastecidasPage();
 
-            if (Device.RuntimePlatform == "Android")
+            if (Device.RuntimePlatform == Device.Android)
                 await Navigation.PushModalAsync(new NavigationPage(pHistorico)
                 {
                     BarBackgroundColor = _viewModel.Cor1,
@@ -332,7 +332,7 @@ namespace IxtaZa.Pages
 
             AlterarDadosPage pAlterarDados = new AlterarDadosPage(CidadeNegocio.CarregarTodasCidades().ToList());
 
-            if (Device.RuntimePlatform == "Android")
+            if (Device.RuntimePlatform == Device.Android)
                 await Navigation.PushModalAsync(new NavigationPage(pAlterarDados)
                 {
                     BarBackgroundColor = _viewModel.Cor1,
@@ -348,7 +348,7 @@ namespace IxtaZa.Pages
         {
             ConfiguracaoPage pConfiguracao = new ConfiguracaoPage();
 
-            if (Device.RuntimePlatform == "Android")
+            if (Device.RuntimePlatform == Device.Android)
                 await Navigation.PushModalAsync(new NavigationPage(pConfiguracao)
                 {
                     BarBackgroundColor = _viewModel.Cor1,
@@ -474,7 +474,7 @@ namespace IxtaZa.Pages
             return null;
         }
 
-        private object LoadDataTemplate()
+        private object CriarTemplateUnidade()
         {
             var cell = new ViewCell();
 
@@ -595,7 +595,7 @@ namespace IxtaZa.Pages
         }
 
         /// <summary>
-        /// Resolvedor de namespaces do XAML que aceita o inicializador de coleção com que o template compilado (bf) o preenche.
+        /// Resolvedor de namespaces do XAML que aceita o inicializador de coleção com que o template compilado (TemplateNotificacao) o preenche.
         /// </summary>
         private sealed class ResolvedorNamespaces : global::Xamarin.Forms.Xaml.Internals.XmlNamespaceResolver, System.Collections.IEnumerable
         {
@@ -613,10 +613,10 @@ namespace IxtaZa.Pages
             }
         }
 
-        private sealed class bf {
+        private sealed class TemplateNotificacao {
             internal object[] parentValues;
             internal FidelidadeMainPage root;
-            public bf() {
+            public TemplateNotificacao() {
             }
             internal object LoadDataTemplate() {
                 global::Xamarin.Forms.Xaml.BindingExtension colorBinding;
@@ -680,7 +680,7 @@ namespace IxtaZa.Pages
                                     { "xForms", "clr-namespace:Syncfusion.SfBusyIndicator.XForms;assembly=Syncfusion.SfBusyIndicator.XForms" },
                                     { "abstractions", "clr-namespace:Plugin.CrossPlatformTintedImage.Abstractions;assembly=Plugin.CrossPlatformTintedImage.Abstractions" },
                                     { "abstractions1", "clr-namespace:ImageCircle.Forms.Plugin.Abstractions;assembly=ImageCircle.Forms.Plugin" },
-                                }, typeof(global::IxtaZa.Pages.FidelidadeMainPage.bf).GetTypeInfo().Assembly));
+                                }, typeof(global::IxtaZa.Pages.FidelidadeMainPage.TemplateNotificacao).GetTypeInfo().Assembly));
                 descriptionStyleServiceProvider.Add(typeof(global::Xamarin.Forms.Xaml.IXmlLineInfoProvider), new global::Xamarin.Forms.Xaml.Internals.XmlLineInfoProvider(new global::Xamarin.Forms.Xaml.XmlLineInfo(493, 98)));
                 object descriptionStyleValue = ((global::Xamarin.Forms.Xaml.IMarkupExtension)(descriptionStyleExtension)).ProvideValue(descriptionStyleServiceProvider);
                 descriptionLabel.Style = (global::Xamarin.Forms.Style)descriptionStyleValue;
@@ -709,7 +709,7 @@ namespace IxtaZa.Pages
                                     { "xForms", "clr-namespace:Syncfusion.SfBusyIndicator.XForms;assembly=Syncfusion.SfBusyIndicator.XForms" },
                                     { "abstractions", "clr-namespace:Plugin.CrossPlatformTintedImage.Abstractions;assembly=Plugin.CrossPlatformTintedImage.Abstractions" },
                                     { "abstractions1", "clr-namespace:ImageCircle.Forms.Plugin.Abstractions;assembly=ImageCircle.Forms.Plugin" },
-                                }, typeof(global::IxtaZa.Pages.FidelidadeMainPage.bf).GetTypeInfo().Assembly));
+                                }, typeof(global::IxtaZa.Pages.FidelidadeMainPage.TemplateNotificacao).GetTypeInfo().Assembly));
                 dateTimeStyleServiceProvider.Add(typeof(global::Xamarin.Forms.Xaml.IXmlLineInfoProvider), new global::Xamarin.Forms.Xaml.Internals.XmlLineInfoProvider(new global::Xamarin.Forms.Xaml.XmlLineInfo(497, 95)));
                 object dateTimeStyleValue = ((global::Xamarin.Forms.Xaml.IMarkupExtension)(dateTimeStyleExtension)).ProvideValue(dateTimeStyleServiceProvider);
                 dateTimeLabel.Style = (global::Xamarin.Forms.Style)dateTimeStyleValue;

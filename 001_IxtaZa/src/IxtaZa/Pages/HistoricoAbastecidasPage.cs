@@ -17,7 +17,7 @@ namespace IxtaZa.Pages
             BindingContext = _viewModel = new HistoricoAbastecidasViewModel(this);
         }
 
-        private void Refreshview1_OnRefreshing(object sender, EventArgs e)
+        private void RefreshView_OnRefreshing(object sender, EventArgs e)
         {
             _viewModel.AtualizarTela();
         }

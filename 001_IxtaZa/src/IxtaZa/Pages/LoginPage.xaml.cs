@@ -23,23 +23,23 @@ namespace IxtaZa.Pages
 
             DependencyService.Get<IDevice>().AlterarStatusBar(Color.FromHex(App.ConfiguracoesAppFidelidade.Cor3));
 
-            var CriarNovaContaTapGestureReconizer = new TapGestureRecognizer
+            var criarNovaContaTapGestureRecognizer = new TapGestureRecognizer
             {
                 Command = new Command(CriarNovaContaOnClick)
             };
-            CriarNovaContaLabel.GestureRecognizers.Add(CriarNovaContaTapGestureReconizer);
+            CriarNovaContaLabel.GestureRecognizers.Add(criarNovaContaTapGestureRecognizer);
 
-            var SairTapGestureReconizer = new TapGestureRecognizer
+            var sairTapGestureRecognizer = new TapGestureRecognizer
             {
                 Command = new Command(SairOnClick)
             };
-            SairLabel.GestureRecognizers.Add(SairTapGestureReconizer);
+            SairLabel.GestureRecognizers.Add(sairTapGestureRecognizer);
 
-            var EsqueceSenhaTapGestureReconizer = new TapGestureRecognizer
+            var esqueceuSenhaTapGestureRecognizer = new TapGestureRecognizer
             {
                 Command = new Command(EsqueceuSenhaClick)
             };
-            EsqueceuSenhaLabel.GestureRecognizers.Add(EsqueceSenhaTapGestureReconizer);
+            EsqueceuSenhaLabel.GestureRecognizers.Add(esqueceuSenhaTapGestureRecognizer);
             
             LoginFacebook.GestureRecognizers.Add(new TapGestureRecognizer(async (view, o) =>
             {
