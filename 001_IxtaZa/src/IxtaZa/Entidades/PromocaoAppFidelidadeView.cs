@@ -12,14 +12,14 @@ namespace IxtaZa.Entidades
         {
             Promocao = promocao;
 
-            Imagem = ImageSource.FromStream(new System.Func<System.IO.Stream>(() =>
+            Imagem = ImageSource.FromStream(() =>
             {
                 byte[] imageAsBytes = System.Convert.FromBase64String(promocao.Imagem);
 
                 var stream = new System.IO.MemoryStream(imageAsBytes);
 
                 return stream;
-            }));
+            });
 
             Detalhes = string.IsNullOrWhiteSpace(Promocao.DescricaoPromocao) ? $"{System.Environment.NewLine}{System.Environment.NewLine}{System.Environment.NewLine}{System.Environment.NewLine}De R$ {Promocao.PrecoNormal.ToString("F2")} por:" : Promocao.DescricaoPromocao;
         }

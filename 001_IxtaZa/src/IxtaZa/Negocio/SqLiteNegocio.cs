@@ -57,7 +57,7 @@ namespace IxtaZa.Negocio
             {
                 conexaoSQLite.CreateTable<ConfiguracaoLogin>();
 
-                bool exibirNotificacoes = App.ConfiguracaoLogin != null && App.ConfiguracaoLogin.Alias == alias && App.ConfiguracaoLogin.Email == email;
+                bool mesmoLogin = App.ConfiguracaoLogin != null && App.ConfiguracaoLogin.Alias == alias && App.ConfiguracaoLogin.Email == email;
 
                 var loginExistente = conexaoSQLite.Find<ConfiguracaoLogin>(c => c.Id == 1);
 
@@ -72,9 +72,9 @@ namespace IxtaZa.Negocio
                     LoginSocial = loginSocial,
                     Senha = senha,
                     Alias = alias,
-                    DesabilitarNotificacao = exibirNotificacoes ? App.ConfiguracaoLogin?.DesabilitarNotificacao ?? false : false,
-                    UltimaHoraLidoNotificacao = exibirNotificacoes ? App.ConfiguracaoLogin?.UltimaHoraLidoNotificacao : null,
-                    NumeroAcessoNotificacoes = exibirNotificacoes ? App.ConfiguracaoLogin?.NumeroAcessoNotificacoes ?? 0 : 0
+                    DesabilitarNotificacao = mesmoLogin ? App.ConfiguracaoLogin?.DesabilitarNotificacao ?? false : false,
+                    UltimaHoraLidoNotificacao = mesmoLogin ? App.ConfiguracaoLogin?.UltimaHoraLidoNotificacao : null,
+                    NumeroAcessoNotificacoes = mesmoLogin ? App.ConfiguracaoLogin?.NumeroAcessoNotificacoes ?? 0 : 0
                 };
 
                 conexaoSQLite.Insert(configuracaoLogin);
@@ -230,11 +230,11 @@ namespace IxtaZa.Negocio
             {
                 conexaoSQLite.CreateTable<ConfiguracaoInicial>();
 
-                var loginExistente = conexaoSQLite.Find<ConfiguracaoInicial>(c => c.Id == 1);
+                var configuracaoExistente = conexaoSQLite.Find<ConfiguracaoInicial>(c => c.Id == 1);
 
-                if (loginExistente != null)
+                if (configuracaoExistente != null)
                 {
-                    conexaoSQLite.Delete<ConfiguracaoInicial>(loginExistente.Id);
+                    conexaoSQLite.Delete<ConfiguracaoInicial>(configuracaoExistente.Id);
                 }
             }
         }

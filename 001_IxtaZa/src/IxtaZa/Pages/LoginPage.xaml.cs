@@ -157,11 +157,9 @@ namespace IxtaZa.Pages
 
         private bool ValidarCampos()
         {
-            bool ret = true;
-
             LoginText.HasError = false;
 
-            return ret;
+            return true;
         }
 
         private void ButtonApple_OnClicked(object sender, EventArgs e)
